@@ -7,7 +7,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using System.Data.SqlClient;
-    using Microsoft.Web.Atlas;
     using System.Web.SessionState;
     using System.Web.Profile;
     using System.Drawing;
