@@ -5,6 +5,7 @@ cd "$(dirname "$0")"
 
 build() {
     dotnet build src/PaymentMode.csproj -nologo -v quiet
+    dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v quiet
 }
 
 case "${1:-}" in
