@@ -116,7 +116,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
                             JobUpload.Visible = true;
                             Session["jid"] = Request.QueryString["jid"].ToString();
                             Session["jobtype"] = Request.QueryString["jobtype"].ToString();
-                            Session["pre"] = Request.QueryString["recent"].ToString();
+                            Session["pre"] = Request.QueryString["pre"].ToString();
 
                             lblRateJobUpload.Text = ViewState["ComJobRate"].ToString() + " INR";
                             tr1.Visible = false;
