@@ -16,15 +16,28 @@ build() {
     dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v quiet
 }
 
+answers() {
+    (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null
+}
+
 wait_port() {
     for _ in $(seq 1 300); do
-        if (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; then
+        if answers "$1"; then
             return 0
         fi
         sleep 0.2
     done
     echo "nothing answers on port $1" >&2
     return 1
+}
+
+ports_free() {
+    for port in 14330 9090 8080; do
+        if answers $port; then
+            echo "port $port is in use: is the site running already?" >&2
+            exit 1
+        fi
+    done
 }
 
 # Starts the three servers in the background; $1 is the database file.
@@ -51,6 +64,7 @@ case "${1:-}" in
     build) build ;;
     start)
         build
+        ports_free
         trap stop EXIT
         trap 'exit 0' INT TERM
         up run/wrljob.db
@@ -60,10 +74,11 @@ case "${1:-}" in
     stop) stop ;;
     test)
         build
+        ports_free
         trap stop EXIT
         rm -f run/test.db run/test.db-wal run/test.db-shm
         up run/test.db
-        PAYMENT_URL=$url PAYMENT_DB="$here/run/test.db" dotnet test tests -nologo
+        PAYMENT_URL=$url PAYMENT_DB="$here/run/test.db" PAYMENT_SITE="$here/src" dotnet test tests -nologo
         ;;
     *) echo "usage: $0 build|start|stop|test" >&2; exit 2 ;;
 esac

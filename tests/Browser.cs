@@ -5,6 +5,10 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
+using Xunit;
+
+// The tests share one site and database, and the page numbers payments from the clock.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace PaymentMode.Tests
 {
@@ -67,6 +71,12 @@ namespace PaymentMode.Tests
         public bool Shows(string id)
         {
             return Html.Contains("id=\"" + id + "\"");
+        }
+
+        /// <summary>The text of the span (label) with this id.</summary>
+        public string Label(string id)
+        {
+            return WebUtility.HtmlDecode(Regex.Match(Html, "<span id=\"" + id + "\"[^>]*>(.*?)</span>").Groups[1].Value);
         }
 
         public string Value(string id)

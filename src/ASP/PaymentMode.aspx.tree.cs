@@ -18,6 +18,16 @@ namespace ASP {
             this.Request.ValidateInput();
         }
         
+        /// <summary>
+        /// Mono's RadioButton validates the value posted for its group even when none of the card
+        /// options is checked and the browser posts none; the group registered without a value lets
+        /// such a postback through, as ASP.NET does.
+        /// </summary>
+        protected override void Render(System.Web.UI.HtmlTextWriter writer) {
+            this.ClientScript.RegisterForEventValidation(this.rb_paypel.GroupName);
+            base.Render(writer);
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(paymentmode_aspx @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
