@@ -330,7 +330,7 @@ sealed class Session
                 }
             }
         }
-        catch (Exception e) when (!(e is IOException))
+        catch (Exception e)
         {
             var sqliteError = e as SqliteException;
             bool duplicate = sqliteError != null && (sqliteError.SqliteExtendedErrorCode == 2067 || sqliteError.SqliteExtendedErrorCode == 1555);
