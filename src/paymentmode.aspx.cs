@@ -475,6 +475,11 @@ public partial class PaymentMode1 : System.Web.UI.Page
                 Label10.Visible = true;
                 Label10.Text = "Information Already Submitted Against This Draft / Cheque No";
             }
+            else
+            {
+                Label10.Visible = true;
+                Label10.Text = SQLEX.Message.ToString();
+            }
         }
         catch (Exception EX)
         {
@@ -945,6 +950,11 @@ public partial class PaymentMode1 : System.Web.UI.Page
                 Label10.Visible = true;
                 Label10.Text = "Information Already Submitted";
             }
+            else
+            {
+                Label10.Visible = true;
+                Label10.Text = SQLEX.Message.ToString();
+            }
         }
         catch (Exception EX)
         {
@@ -1254,6 +1264,11 @@ public partial class PaymentMode1 : System.Web.UI.Page
             {
                 Label10.Visible = true;
                 Label10.Text = "Information Already Submitted";
+            }
+            else
+            {
+                Label10.Visible = true;
+                Label10.Text = SQLEX.Message.ToString();
             }
         }
         catch (Exception EX)
@@ -1755,12 +1770,12 @@ public partial class PaymentMode1 : System.Web.UI.Page
     {
         if (Request.QueryString["id"].ToString().Substring(0, 2) == "JS")
         {
-            Response.Redirect("SeekerAccount.aspx");
+            Response.Redirect("SeekerAccount.aspx", false);
             Session["uid"] = Request.QueryString["id"].ToString();
         }
         else
         {
-            Response.Redirect("CompanyAccount.aspx");
+            Response.Redirect("CompanyAccount.aspx", false);
             Session["comuid"] = Request.QueryString["id"].ToString();
         }
     }
