@@ -267,7 +267,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
         catch (Exception ex)
         {
             Label10.Visible = true;
-            Label10.Text = ex.Message.ToString();
+            Label10.Text = ex.Message;
         }
         finally
         {
@@ -282,7 +282,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
     {
         String strQuery = "";
         int TotalDay = 0;
-        int Updated_Day = Convert.ToInt32(drSubsPeriod.SelectedValue.ToString());
+        int Updated_Day = Convert.ToInt32(drSubsPeriod.SelectedValue);
         int Day = SelectTotalDay();
         if (Session["AccountExpiryDate"] != null)
         {
@@ -334,7 +334,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
                     myCommand = new SqlCommand(UpdateQuery, myConnection);
                     if (Day == 0)
                     {
-                        myCommand.Parameters.AddWithValue("@TotalDay", drSubsPeriod.SelectedValue.ToString());
+                        myCommand.Parameters.AddWithValue("@TotalDay", drSubsPeriod.SelectedValue);
                     }
                     else 
                     {
@@ -478,13 +478,13 @@ public partial class PaymentMode1 : System.Web.UI.Page
             else
             {
                 Label10.Visible = true;
-                Label10.Text = SQLEX.Message.ToString();
+                Label10.Text = SQLEX.Message;
             }
         }
         catch (Exception EX)
         {
             Label10.Visible = true;
-            Label10.Text = EX.Message.ToString();
+            Label10.Text = EX.Message;
         }
         finally
         {
@@ -638,9 +638,9 @@ public partial class PaymentMode1 : System.Web.UI.Page
 
     private void InsertCreditCardInfo()
     {
-        string vinNo = VIrtualPaymentNo();
+        string vinNo = VirtualPaymentNo();
         int TotalDay = 0;
-        int Updated_Day = Convert.ToInt32(drSubsPeriod.SelectedValue.ToString());
+        int Updated_Day = Convert.ToInt32(drSubsPeriod.SelectedValue);
         int Day = SelectTotalDay();
         if (Session["AccountExpiryDate"] != null)
         {
@@ -692,7 +692,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
                         myCommand = new SqlCommand(UpdateQuery, myConnection);
                         if (Day == 0)
                         {
-                            myCommand.Parameters.AddWithValue("@TotalDay", drSubsPeriod.SelectedValue.ToString());
+                            myCommand.Parameters.AddWithValue("@TotalDay", drSubsPeriod.SelectedValue);
                         }
                         else
                         {
@@ -706,16 +706,15 @@ public partial class PaymentMode1 : System.Web.UI.Page
                             TRANSACTION.Commit();
                             Label10.Visible = true;
                             Label10.Text = "Credit Information Submitted Successfully";
-                            float Amount = Convert.ToSingle(amount_rs);
                             if (rb_direc.Checked == true)
                             {
                                 tr_pay.Visible = true;
-                                Session["PaymentAmount"] = Amount;
+                                Session["PaymentAmount"] = amount_rs;
                                 Session["pno"] = vinNo;
                                 string Ord_id = "Order";
                                 long tics = DateTime.Now.ToFileTime();
                                 string ord_no = Ord_id + tics.ToString().Substring(9, 5);
-                                Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt="+Amount+"");
+                                Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt="+amount_rs+"");
                             }
                             else if (rb_paypel.Checked == true)
                             {
@@ -773,13 +772,12 @@ public partial class PaymentMode1 : System.Web.UI.Page
                         if (rb_direc.Checked == true)
                         {
                             TRANSACTION.Commit();
-                            float Amount = Convert.ToSingle(amount_rs);
-                            Session["PaymentAmount"] = Amount;
+                            Session["PaymentAmount"] = amount_rs;
                             Session["pno"] = vinNo;
                             string Ord_id = "Order";
                             long tics = DateTime.Now.ToFileTime();
                             string ord_no = Ord_id + tics.ToString().Substring(9, 5);
-                            Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt=" + Amount + "");
+                            Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt=" + amount_rs + "");
                         }
                         else if (rb_paypel.Checked == true)
                         {
@@ -820,13 +818,12 @@ public partial class PaymentMode1 : System.Web.UI.Page
                             if (rb_direc.Checked == true)
                             {
                                 TRANSACTION.Commit();
-                                float Amount = Convert.ToSingle(amount_rs);
-                                Session["PaymentAmount"] = Amount;
+                                Session["PaymentAmount"] = amount_rs;
                                 Session["pno"] = vinNo;
                                 string Ord_id = "Order";
                                 long tics = DateTime.Now.ToFileTime();
                                 string ord_no = Ord_id + tics.ToString().Substring(9, 5);
-                                Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt=" + Amount + "");
+                                Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt=" + amount_rs + "");
                             }
                             else if (rb_paypel.Checked == true)
                             {
@@ -865,13 +862,12 @@ public partial class PaymentMode1 : System.Web.UI.Page
                             if (rb_direc.Checked == true)
                             {
                                 TRANSACTION.Commit();
-                                float Amount = Convert.ToSingle(amount_rs);
-                                Session["PaymentAmount"] = Amount;
+                                Session["PaymentAmount"] = amount_rs;
                                 Session["pno"] = vinNo;
                                 string Ord_id = "Order";
                                 long tics = DateTime.Now.ToFileTime();
                                 string ord_no = Ord_id + tics.ToString().Substring(9, 5);
-                                Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt=" + Amount + "");
+                                Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt=" + amount_rs + "");
                             }
                             else if (rb_paypel.Checked == true)
                             {
@@ -914,13 +910,12 @@ public partial class PaymentMode1 : System.Web.UI.Page
                     if (rb_direc.Checked == true)
                     {
                         TRANSACTION.Commit();
-                        float Amount = Convert.ToSingle(amount_rs);
-                        Session["PaymentAmount"] = Amount;
+                        Session["PaymentAmount"] = amount_rs;
                         Session["pno"] = vinNo;
                         string Ord_id = "Order";
                         long tics = DateTime.Now.ToFileTime();
                         string ord_no = Ord_id + tics.ToString().Substring(9, 5);
-                        Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt=" + Amount + "");
+                        Response.Redirect("direc_pay_form.aspx?ordNo=" + ord_no + "&amt=" + amount_rs + "");
                     }
                     else if (rb_paypel.Checked == true)
                     {
@@ -953,13 +948,13 @@ public partial class PaymentMode1 : System.Web.UI.Page
             else
             {
                 Label10.Visible = true;
-                Label10.Text = SQLEX.Message.ToString();
+                Label10.Text = SQLEX.Message;
             }
         }
         catch (Exception EX)
         {
             Label10.Visible = true;
-            Label10.Text = EX.Message.ToString();
+            Label10.Text = EX.Message;
         }
         finally
         {
@@ -970,7 +965,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
         }
     }
 
-    private string VIrtualPaymentNo()
+    private string VirtualPaymentNo()
     {
         string ViNo = "";
         string strCon = WRLJOB.GlobalConnection.common();
@@ -1077,7 +1072,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
     {
         String strQuery = "";
         int TotalDay = 0;
-        int Updated_Day = Convert.ToInt32(drSubsPeriod.SelectedValue.ToString());
+        int Updated_Day = Convert.ToInt32(drSubsPeriod.SelectedValue);
         int Day = SelectTotalDay();
         if (Session["AccountExpiryDate"] != null)
         {
@@ -1104,7 +1099,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
                 myCommand = new SqlCommand(strQuery, myConnection);
                 myCommand.Parameters.AddWithValue("@PayeeID", Request.QueryString["id"].ToString());
                 myCommand.Parameters.AddWithValue("@PaymentMode", drPaymentMode.SelectedItem.Text);
-                myCommand.Parameters.AddWithValue("@PaymentNo", VIrtualPaymentNo());
+                myCommand.Parameters.AddWithValue("@PaymentNo", VirtualPaymentNo());
                 myCommand.Parameters.AddWithValue("@PaymentAmount", txtCashAmount.Text);
                 myCommand.Parameters.AddWithValue("@PaymentDate", txtCashDate.Text + " " + DateTime.Now.ToLongTimeString());
                 myCommand.Parameters.AddWithValue("@PaymentBank", txtCashBankName.Text);
@@ -1129,7 +1124,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
                     myCommand = new SqlCommand(UpdateQuery, myConnection);
                     if (Day == 0)
                     {
-                        myCommand.Parameters.AddWithValue("@TotalDay", drSubsPeriod.SelectedValue.ToString());
+                        myCommand.Parameters.AddWithValue("@TotalDay", drSubsPeriod.SelectedValue);
                     }
                     else
                     {
@@ -1168,7 +1163,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
                     myCommand = new SqlCommand(strQuery, myConnection);
                     myCommand.Parameters.AddWithValue("@PayeeID", "CompanyID:" + txtCanComID.Text + ",JobID:" + Request.QueryString["jid"].ToString());
                     myCommand.Parameters.AddWithValue("@PaymentMode", drPaymentMode.SelectedItem.Text);
-                    myCommand.Parameters.AddWithValue("@PaymentNo", VIrtualPaymentNo());
+                    myCommand.Parameters.AddWithValue("@PaymentNo", VirtualPaymentNo());
                     myCommand.Parameters.AddWithValue("@PaymentAmount", txtCashAmount.Text);
                     myCommand.Parameters.AddWithValue("@PaymentDate", txtCashDate.Text + " " + DateTime.Now.ToLongTimeString());
                     myCommand.Parameters.AddWithValue("@PaymentBank", txtCashBankName.Text);
@@ -1199,7 +1194,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
                     myCommand = new SqlCommand(strQuery, myConnection);
                     myCommand.Parameters.AddWithValue("@PayeeID", "CompanyID:" + txtCanComID.Text + ",JobID:" + Request.QueryString["jid"].ToString());
                     myCommand.Parameters.AddWithValue("@PaymentMode", drPaymentMode.SelectedItem.Text);
-                    myCommand.Parameters.AddWithValue("@PaymentNo", VIrtualPaymentNo());
+                    myCommand.Parameters.AddWithValue("@PaymentNo", VirtualPaymentNo());
                     myCommand.Parameters.AddWithValue("@PaymentAmount", txtCashAmount.Text);
                     myCommand.Parameters.AddWithValue("@PaymentDate", txtCashDate.Text + " " + DateTime.Now.ToLongTimeString());
                     myCommand.Parameters.AddWithValue("@PaymentBank", txtCashBankName.Text);
@@ -1231,7 +1226,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
                 myCommand = new SqlCommand(strQuery, myConnection);
                 myCommand.Parameters.AddWithValue("@PayeeID", "CompanyID:" + txtCanComID.Text + ",ExamID:" + txtJobExID.Text.Trim());
                 myCommand.Parameters.AddWithValue("@PaymentMode", drPaymentMode.SelectedItem.Text);
-                myCommand.Parameters.AddWithValue("@PaymentNo", VIrtualPaymentNo());
+                myCommand.Parameters.AddWithValue("@PaymentNo", VirtualPaymentNo());
                 myCommand.Parameters.AddWithValue("@PaymentAmount", txtCashAmount.Text);
                 myCommand.Parameters.AddWithValue("@PaymentDate", txtCashDate.Text + " " + DateTime.Now.ToLongTimeString());
                 myCommand.Parameters.AddWithValue("@PaymentBank", txtCashBankName.Text);
@@ -1268,13 +1263,13 @@ public partial class PaymentMode1 : System.Web.UI.Page
             else
             {
                 Label10.Visible = true;
-                Label10.Text = SQLEX.Message.ToString();
+                Label10.Text = SQLEX.Message;
             }
         }
         catch (Exception EX)
         {
             Label10.Visible = true;
-            Label10.Text = EX.Message.ToString();
+            Label10.Text = EX.Message;
         }
         finally
         {
@@ -1484,7 +1479,7 @@ public partial class PaymentMode1 : System.Web.UI.Page
         catch (Exception EX)
         {
             Label10.Visible = true;
-            Label10.Text = EX.Message.ToString();
+            Label10.Text = EX.Message;
         }
         finally
         {
@@ -1505,10 +1500,10 @@ public partial class PaymentMode1 : System.Web.UI.Page
         rb_direc.Checked = false;
         Label3.Visible = true;
         creditcard.Visible = true;
-        float DollarRate_bdf = 0.0f;
-        int retVal = 0;
+        float Amount_Rs = 0.0f;
+        int Amount_Cents_Int = 0;
         float Dollar_Conv_Value = 0.0f;
-        float amountt_sdf = 0.0f;
+        float Amount_Cents = 0.0f;
         float DollarRate = Convert.ToSingle(ViewState["DollarRate"]);
 
         if (Request.QueryString["jid"]== null && Request.QueryString["mode"] == null && Request.QueryString["ExamID"] == null)
@@ -1522,10 +1517,10 @@ public partial class PaymentMode1 : System.Web.UI.Page
                     if (Request.QueryString["id"].ToString().Substring(0, 2) == "JS")
                     {
 
-                        DollarRate_bdf = Convert.ToSingle(ViewState["CanRateShort"]) ;
-                        amountt_sdf = (DollarRate_bdf / DollarRate) * 100;
-                        retVal = retVal = Convert.ToInt32(amountt_sdf);
-                        Dollar_Conv_Value = (Convert.ToSingle(retVal) / 100);
+                        Amount_Rs = Convert.ToSingle(ViewState["CanRateShort"]) ;
+                        Amount_Cents = (Amount_Rs / DollarRate) * 100;
+                        Amount_Cents_Int = Convert.ToInt32(Amount_Cents);
+                        Dollar_Conv_Value = (Convert.ToSingle(Amount_Cents_Int) / 100);
                         lblDollar.Text = "(  $" + Dollar_Conv_Value.ToString() + " )";
                         lblDollar1.Text = "(  $" + Dollar_Conv_Value.ToString() + " )";
                         if (drPaymentMode.SelectedIndex == 1)
@@ -1557,10 +1552,10 @@ public partial class PaymentMode1 : System.Web.UI.Page
                     }
                     else if (Request.QueryString["id"].ToString().Substring(0, 2) == "JC")
                     {
-                        DollarRate_bdf = Convert.ToSingle(ViewState["ComRateShort"]);
-                        amountt_sdf = (DollarRate_bdf / DollarRate) * 100;
-                        retVal = retVal = Convert.ToInt32(amountt_sdf);
-                        Dollar_Conv_Value = (Convert.ToSingle(retVal) / 100);
+                        Amount_Rs = Convert.ToSingle(ViewState["ComRateShort"]);
+                        Amount_Cents = (Amount_Rs / DollarRate) * 100;
+                        Amount_Cents_Int = Convert.ToInt32(Amount_Cents);
+                        Dollar_Conv_Value = (Convert.ToSingle(Amount_Cents_Int) / 100);
                         lblDollar.Text = "(  $" + Dollar_Conv_Value.ToString() + " )";
                         lblDollar1.Text = "(  $" + Dollar_Conv_Value.ToString() + " )";
                         if (drPaymentMode.SelectedIndex == 1)
@@ -1594,10 +1589,10 @@ public partial class PaymentMode1 : System.Web.UI.Page
                 {
                     if (Request.QueryString["id"].ToString().Substring(0, 2) == "JS")
                     {
-                        DollarRate_bdf = Convert.ToSingle(ViewState["CanRateLong"]);
-                        amountt_sdf = (DollarRate_bdf / DollarRate) * 100;
-                        retVal = retVal = Convert.ToInt32(amountt_sdf);
-                        Dollar_Conv_Value = (Convert.ToSingle(retVal) / 100);
+                        Amount_Rs = Convert.ToSingle(ViewState["CanRateLong"]);
+                        Amount_Cents = (Amount_Rs / DollarRate) * 100;
+                        Amount_Cents_Int = Convert.ToInt32(Amount_Cents);
+                        Dollar_Conv_Value = (Convert.ToSingle(Amount_Cents_Int) / 100);
                         lblDollar.Text = "(  $" + Dollar_Conv_Value.ToString() + " )";
                         lblDollar1.Text = "(  $" + Dollar_Conv_Value.ToString() + " )";
                         if (drPaymentMode.SelectedIndex == 1)
@@ -1628,10 +1623,10 @@ public partial class PaymentMode1 : System.Web.UI.Page
                     }
                     else if (Request.QueryString["id"].ToString().Substring(0, 2) == "JC")
                     {
-                        DollarRate_bdf = Convert.ToSingle(ViewState["ComRateLong"]);
-                        amountt_sdf = (DollarRate_bdf / DollarRate) * 100;
-                        retVal = retVal = Convert.ToInt32(amountt_sdf);
-                        Dollar_Conv_Value = (Convert.ToSingle(retVal) / 100);
+                        Amount_Rs = Convert.ToSingle(ViewState["ComRateLong"]);
+                        Amount_Cents = (Amount_Rs / DollarRate) * 100;
+                        Amount_Cents_Int = Convert.ToInt32(Amount_Cents);
+                        Dollar_Conv_Value = (Convert.ToSingle(Amount_Cents_Int) / 100);
                         lblDollar.Text = "(  $" + Dollar_Conv_Value.ToString() + " )";
                         lblDollar1.Text = "(  $" + Dollar_Conv_Value.ToString() + " )";
                         if (drPaymentMode.SelectedIndex == 1)
