@@ -53,7 +53,7 @@ public partial class paymentmode_aspx : global::PaymentMode1, System.Web.IHttpHa
         @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
         // The colour is built from red 192, green 64 and blue 0. FromArgb with three values gives
         // a fully opaque colour (alpha 255).
-        @__ctrl.ForeColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(64)))), ((int)(((byte)(0)))));
+        @__ctrl.ForeColor = global::System.Drawing.Color.FromArgb(192, 64, 0);
         @__ctrl.Text = "Please select any one of the options below";
         return @__ctrl;
     }

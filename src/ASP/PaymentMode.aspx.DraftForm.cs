@@ -45,8 +45,7 @@ namespace ASP
         [DebuggerNonUserCode]
         private void __BuildControl__control146(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control147();
-            __ctrl.Add(child);
+            __ctrl.Add(this.__BuildControl__control147());
         }
 
         [DebuggerNonUserCode]
@@ -75,15 +74,15 @@ namespace ASP
         [DebuggerNonUserCode]
         private TextBox __BuildControltxtDraftNo()
         {
-            TextBox @this = new TextBox();
-            this.txtDraftNo = @this;
+            TextBox box = new TextBox();
+            this.txtDraftNo = box;
             // Skin is applied before the other properties, so values set after this line win over
             // any theme skin for this control.
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "txtDraftNo";
-            @this.CssClass = "Form_fields";
-            @this.Width = new Unit((double) 140.0, UnitType.Pixel);
-            return @this;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtDraftNo";
+            box.CssClass = "Form_fields";
+            box.Width = new Unit(140.0, UnitType.Pixel);
+            return box;
         }
 
         [DebuggerNonUserCode]
@@ -94,18 +93,15 @@ namespace ASP
             cell.VAlign = "top";
             ((IAttributeAccessor)cell).SetAttribute("style", "color: #000000; ");
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            TextBox child = this.__BuildControltxtDraftNo();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControltxtDraftNo());
             return cell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control149(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control150();
-            __ctrl.Add(child);
-            HtmlTableCell cell2 = this.__BuildControl__control151();
-            __ctrl.Add(cell2);
+            __ctrl.Add(this.__BuildControl__control150());
+            __ctrl.Add(this.__BuildControl__control151());
         }
 
         /// <summary>
@@ -134,13 +130,13 @@ namespace ASP
         [DebuggerNonUserCode]
         private TextBox __BuildControltxtDraftBankName()
         {
-            TextBox @this = new TextBox();
-            this.txtDraftBankName = @this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "txtDraftBankName";
-            @this.CssClass = "Form_fields";
-            @this.Width = new Unit((double) 140.0, UnitType.Pixel);
-            return @this;
+            TextBox box = new TextBox();
+            this.txtDraftBankName = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtDraftBankName";
+            box.CssClass = "Form_fields";
+            box.Width = new Unit(140.0, UnitType.Pixel);
+            return box;
         }
 
         [DebuggerNonUserCode]
@@ -151,18 +147,15 @@ namespace ASP
             cell.VAlign = "top";
             ((IAttributeAccessor)cell).SetAttribute("style", "color: #ff0000; ");
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            TextBox child = this.__BuildControltxtDraftBankName();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControltxtDraftBankName());
             return cell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control153(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control154();
-            __ctrl.Add(child);
-            HtmlTableCell cell2 = this.__BuildControl__control155();
-            __ctrl.Add(cell2);
+            __ctrl.Add(this.__BuildControl__control154());
+            __ctrl.Add(this.__BuildControl__control155());
         }
 
         [DebuggerNonUserCode]
@@ -191,13 +184,13 @@ namespace ASP
         [DebuggerNonUserCode]
         private TextBox __BuildControltxtDraftBranchName()
         {
-            TextBox @this = new TextBox();
-            this.txtDraftBranchName = @this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "txtDraftBranchName";
-            @this.CssClass = "Form_fields";
-            @this.Width = new Unit((double) 140.0, UnitType.Pixel);
-            return @this;
+            TextBox box = new TextBox();
+            this.txtDraftBranchName = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtDraftBranchName";
+            box.CssClass = "Form_fields";
+            box.Width = new Unit(140.0, UnitType.Pixel);
+            return box;
         }
 
         [DebuggerNonUserCode]
@@ -207,18 +200,15 @@ namespace ASP
             cell.Align = "left";
             cell.VAlign = "top";
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                            "));
-            TextBox child = this.__BuildControltxtDraftBranchName();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControltxtDraftBranchName());
             return cell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control157(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control158();
-            __ctrl.Add(child);
-            HtmlTableCell cell2 = this.__BuildControl__control159();
-            __ctrl.Add(cell2);
+            __ctrl.Add(this.__BuildControl__control158());
+            __ctrl.Add(this.__BuildControl__control159());
         }
 
         /// <summary>
@@ -248,13 +238,13 @@ namespace ASP
         [DebuggerNonUserCode]
         private TextBox __BuildControltxtDraftState()
         {
-            TextBox @this = new TextBox();
-            this.txtDraftState = @this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "txtDraftState";
-            @this.CssClass = "Form_fields";
-            @this.Width = new Unit((double) 140.0, UnitType.Pixel);
-            return @this;
+            TextBox box = new TextBox();
+            this.txtDraftState = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtDraftState";
+            box.CssClass = "Form_fields";
+            box.Width = new Unit(140.0, UnitType.Pixel);
+            return box;
         }
 
         [DebuggerNonUserCode]
@@ -264,18 +254,15 @@ namespace ASP
             cell.Align = "left";
             ((IAttributeAccessor)cell).SetAttribute("style", "color: #000000; ");
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                            "));
-            TextBox child = this.__BuildControltxtDraftState();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControltxtDraftState());
             return cell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control161(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control162();
-            __ctrl.Add(child);
-            HtmlTableCell cell2 = this.__BuildControl__control163();
-            __ctrl.Add(cell2);
+            __ctrl.Add(this.__BuildControl__control162());
+            __ctrl.Add(this.__BuildControl__control163());
         }
 
         [DebuggerNonUserCode]
@@ -301,13 +288,13 @@ namespace ASP
         [DebuggerNonUserCode]
         private TextBox __BuildControltxtDraftDistrict()
         {
-            TextBox @this = new TextBox();
-            this.txtDraftDistrict = @this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "txtDraftDistrict";
-            @this.CssClass = "Form_fields";
-            @this.Width = new Unit((double) 140.0, UnitType.Pixel);
-            return @this;
+            TextBox box = new TextBox();
+            this.txtDraftDistrict = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtDraftDistrict";
+            box.CssClass = "Form_fields";
+            box.Width = new Unit(140.0, UnitType.Pixel);
+            return box;
         }
 
         [DebuggerNonUserCode]
@@ -316,18 +303,15 @@ namespace ASP
             HtmlTableCell cell = new HtmlTableCell("td");
             cell.Align = "left";
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                            "));
-            TextBox child = this.__BuildControltxtDraftDistrict();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControltxtDraftDistrict());
             return cell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control165(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control166();
-            __ctrl.Add(child);
-            HtmlTableCell cell2 = this.__BuildControl__control167();
-            __ctrl.Add(cell2);
+            __ctrl.Add(this.__BuildControl__control166());
+            __ctrl.Add(this.__BuildControl__control167());
         }
 
         [DebuggerNonUserCode]
@@ -353,13 +337,13 @@ namespace ASP
         [DebuggerNonUserCode]
         private TextBox __BuildControltxtDraftCity()
         {
-            TextBox @this = new TextBox();
-            this.txtDraftCity = @this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "txtDraftCity";
-            @this.CssClass = "Form_fields";
-            @this.Width = new Unit((double) 140.0, UnitType.Pixel);
-            return @this;
+            TextBox box = new TextBox();
+            this.txtDraftCity = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtDraftCity";
+            box.CssClass = "Form_fields";
+            box.Width = new Unit(140.0, UnitType.Pixel);
+            return box;
         }
 
         [DebuggerNonUserCode]
@@ -368,18 +352,15 @@ namespace ASP
             HtmlTableCell cell = new HtmlTableCell("td");
             cell.Align = "left";
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                            "));
-            TextBox child = this.__BuildControltxtDraftCity();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControltxtDraftCity());
             return cell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control169(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control170();
-            __ctrl.Add(child);
-            HtmlTableCell cell2 = this.__BuildControl__control171();
-            __ctrl.Add(cell2);
+            __ctrl.Add(this.__BuildControl__control170());
+            __ctrl.Add(this.__BuildControl__control171());
         }
 
         [DebuggerNonUserCode]
@@ -409,37 +390,37 @@ namespace ASP
         [DebuggerNonUserCode]
         private TextBox __BuildControltxtDraftAmount()
         {
-            TextBox @this = new TextBox();
-            this.txtDraftAmount = @this;
+            TextBox box = new TextBox();
+            this.txtDraftAmount = box;
             // TemplateControl is set here, and on the label below, because both live inside the
             // UpdatePanel's content template rather than directly on the page, unlike the other
             // fields.
-            @this.TemplateControl = this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "txtDraftAmount";
-            @this.Width = new Unit((double) 67.0, UnitType.Pixel);
-            ((IAttributeAccessor)@this).SetAttribute("style", "text-align: right");
+            box.TemplateControl = this;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtDraftAmount";
+            box.Width = new Unit(67.0, UnitType.Pixel);
+            ((IAttributeAccessor)box).SetAttribute("style", "text-align: right");
             // Setting ReadOnly renders the readonly attribute; the right-aligned style on the line
             // above lines digits up against the currency text that follows.
-            @this.ReadOnly = true;
-            @this.CssClass = "Form_fields";
-            return @this;
+            box.ReadOnly = true;
+            box.CssClass = "Form_fields";
+            return box;
         }
 
         [DebuggerNonUserCode]
         private Label __BuildControllblDollar()
         {
-            Label @this = new Label();
-            this.lblDollar = @this;
-            @this.TemplateControl = this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "lblDollar";
-            @this.CssClass = "fieldname";
-            @this.Font.Bold = false;
+            Label label = new Label();
+            this.lblDollar = label;
+            label.TemplateControl = this;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "lblDollar";
+            label.CssClass = "fieldname";
+            label.Font.Bold = false;
             // Color.FromArgb(0, 0, 0x40) is a dark navy: red 0, green 0, blue 64 out of 255.
-            @this.ForeColor = Color.FromArgb(0, 0, 0x40);
-            @this.Width = new Unit((double) 58.0, UnitType.Pixel);
-            return @this;
+            label.ForeColor = Color.FromArgb(0, 0, 0x40);
+            label.Width = new Unit(58.0, UnitType.Pixel);
+            return label;
         }
 
         /// <summary>
@@ -451,13 +432,11 @@ namespace ASP
         private void __BuildControl__control176(Control __ctrl)
         {
             ((IParserAccessor)__ctrl).AddParsedSubObject(new LiteralControl("\r\n                                                                    "));
-            TextBox child = this.__BuildControltxtDraftAmount();
-            ((IParserAccessor)__ctrl).AddParsedSubObject(child);
+            ((IParserAccessor)__ctrl).AddParsedSubObject(this.__BuildControltxtDraftAmount());
             ((IParserAccessor)__ctrl).AddParsedSubObject(new LiteralControl("INR<strong>\r\n                                                                    </strong>\r\n                                                                    "));
             // lblDollar starts with no text, so it takes up its 58-pixel width but shows nothing
             // until code fills it.
-            Label label2 = this.__BuildControllblDollar();
-            ((IParserAccessor)__ctrl).AddParsedSubObject(label2);
+            ((IParserAccessor)__ctrl).AddParsedSubObject(this.__BuildControllblDollar());
             ((IParserAccessor)__ctrl).AddParsedSubObject(new LiteralControl("\r\n                                                                "));
         }
 
@@ -468,14 +447,14 @@ namespace ASP
         [DebuggerNonUserCode]
         private UpdatePanel __BuildControlUpdatePanel1()
         {
-            UpdatePanel @this = new UpdatePanel();
-            this.UpdatePanel1 = @this;
+            UpdatePanel panel = new UpdatePanel();
+            this.UpdatePanel1 = panel;
             // The content template is compiled as a delegate, so its controls are built when the
             // panel instantiates the template, not when this method runs; txtDraftAmount and
             // lblDollar stay null until then.
-            @this.ContentTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(this.__BuildControl__control176));
-            ((Control)@this).ID = "UpdatePanel1";
-            return @this;
+            panel.ContentTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(this.__BuildControl__control176));
+            panel.ID = "UpdatePanel1";
+            return panel;
         }
 
         [DebuggerNonUserCode]
@@ -485,8 +464,7 @@ namespace ASP
             cell.Align = "left";
             cell.VAlign = "top";
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                            "));
-            UpdatePanel child = this.__BuildControlUpdatePanel1();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControlUpdatePanel1());
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                        "));
             return cell;
         }
@@ -494,10 +472,8 @@ namespace ASP
         [DebuggerNonUserCode]
         private void __BuildControl__control173(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control174();
-            __ctrl.Add(child);
-            HtmlTableCell cell2 = this.__BuildControl__control175();
-            __ctrl.Add(cell2);
+            __ctrl.Add(this.__BuildControl__control174());
+            __ctrl.Add(this.__BuildControl__control175());
         }
 
         [DebuggerNonUserCode]
@@ -521,13 +497,13 @@ namespace ASP
         [DebuggerNonUserCode]
         private TextBox __BuildControltxtDraftDate()
         {
-            TextBox @this = new TextBox();
-            this.txtDraftDate = @this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "txtDraftDate";
-            @this.CssClass = "Form_fields";
-            @this.Width = new Unit((double) 140.0, UnitType.Pixel);
-            return @this;
+            TextBox box = new TextBox();
+            this.txtDraftDate = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtDraftDate";
+            box.CssClass = "Form_fields";
+            box.Width = new Unit(140.0, UnitType.Pixel);
+            return box;
         }
 
         [DebuggerNonUserCode]
@@ -537,18 +513,15 @@ namespace ASP
             cell.Align = "left";
             cell.VAlign = "top";
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            TextBox child = this.__BuildControltxtDraftDate();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControltxtDraftDate());
             return cell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control178(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control179();
-            __ctrl.Add(child);
-            HtmlTableCell cell2 = this.__BuildControl__control180();
-            __ctrl.Add(cell2);
+            __ctrl.Add(this.__BuildControl__control179());
+            __ctrl.Add(this.__BuildControl__control180());
         }
 
         [DebuggerNonUserCode]
@@ -565,20 +538,20 @@ namespace ASP
         [DebuggerNonUserCode]
         private LinkButton __BuildControllnkSubmitChequeInfo()
         {
-            LinkButton @this = new LinkButton();
-            this.lnkSubmitChequeInfo = @this;
-            @this.ApplyStyleSheetSkin(this);
-            @this.ID = "lnkSubmitChequeInfo";
-            ((IAttributeAccessor)@this).SetAttribute("Style", "position: static");
-            @this.Width = new Unit((double) 122.0, UnitType.Pixel);
+            LinkButton link = new LinkButton();
+            this.lnkSubmitChequeInfo = link;
+            link.ApplyStyleSheetSkin(this);
+            link.ID = "lnkSubmitChequeInfo";
+            ((IAttributeAccessor)link).SetAttribute("Style", "position: static");
+            link.Width = new Unit(122.0, UnitType.Pixel);
             // Only validators in group "a" run when this link is clicked; validators outside that
             // group do not block the submit.
-            @this.ValidationGroup = "a";
-            @this.Font.Bold = false;
-            @this.CssClass = "font1";
-            ((IParserAccessor)@this).AddParsedSubObject(new LiteralControl("Submit information"));
-            @this.Click += new EventHandler(this.lnkSubmitChequeInfo_Click);
-            return @this;
+            link.ValidationGroup = "a";
+            link.Font.Bold = false;
+            link.CssClass = "font1";
+            ((IParserAccessor)link).AddParsedSubObject(new LiteralControl("Submit information"));
+            link.Click += new EventHandler(this.lnkSubmitChequeInfo_Click);
+            return link;
         }
 
         [DebuggerNonUserCode]
@@ -590,16 +563,14 @@ namespace ASP
             cell.ColSpan = 2;
             ((IAttributeAccessor)cell).SetAttribute("style", "text-align: center;");
             ((IParserAccessor)cell).AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            LinkButton child = this.__BuildControllnkSubmitChequeInfo();
-            ((IParserAccessor)cell).AddParsedSubObject(child);
+            ((IParserAccessor)cell).AddParsedSubObject(this.__BuildControllnkSubmitChequeInfo());
             return cell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control182(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell child = this.__BuildControl__control183();
-            __ctrl.Add(child);
+            __ctrl.Add(this.__BuildControl__control183());
         }
 
         [DebuggerNonUserCode]
@@ -612,52 +583,33 @@ namespace ASP
 
         /// <summary>
         /// Appends all nineteen rows of the draft table in display order. Moving a call here moves
-        /// the matching row in the rendered form; the first eight rows come from builders outside
-        /// this view.
+        /// the matching row in the rendered form; the first eight rows are built in
+        /// PaymentMode.aspx.ModePeriodAndOfficeAddress.cs.
         /// </summary>
         [DebuggerNonUserCode]
         private void __BuildControl__control117(HtmlTableRowCollection __ctrl)
         {
-            HtmlTableRow child = this.__BuildControl__control118();
-            __ctrl.Add(child);
-            HtmlTableRow row2 = this.__BuildControl__control121();
-            __ctrl.Add(row2);
-            HtmlTableRow row3 = this.__BuildControl__control124();
-            __ctrl.Add(row3);
-            HtmlTableRow row4 = this.__BuildControl__control127();
-            __ctrl.Add(row4);
-            HtmlTableRow row5 = this.__BuildControl__control130();
-            __ctrl.Add(row5);
-            HtmlTableRow row6 = this.__BuildControl__control133();
-            __ctrl.Add(row6);
-            HtmlTableRow row7 = this.__BuildControl__control136();
-            __ctrl.Add(row7);
-            HtmlTableRow row8 = this.__BuildControl__control139();
-            __ctrl.Add(row8);
+            __ctrl.Add(this.__BuildControl__control118());
+            __ctrl.Add(this.__BuildControl__control121());
+            __ctrl.Add(this.__BuildControl__control124());
+            __ctrl.Add(this.__BuildControl__control127());
+            __ctrl.Add(this.__BuildControl__control130());
+            __ctrl.Add(this.__BuildControl__control133());
+            __ctrl.Add(this.__BuildControl__control136());
+            __ctrl.Add(this.__BuildControl__control139());
             // Rows nine and ten carry no input fields; the tenth holds the centred "Fill Up The
             // Information" heading.
-            HtmlTableRow row9 = this.__BuildControl__control142();
-            __ctrl.Add(row9);
-            HtmlTableRow row10 = this.__BuildControl__control145();
-            __ctrl.Add(row10);
-            HtmlTableRow row11 = this.__BuildControl__control148();
-            __ctrl.Add(row11);
-            HtmlTableRow row12 = this.__BuildControl__control152();
-            __ctrl.Add(row12);
-            HtmlTableRow row13 = this.__BuildControl__control156();
-            __ctrl.Add(row13);
-            HtmlTableRow row14 = this.__BuildControl__control160();
-            __ctrl.Add(row14);
-            HtmlTableRow row15 = this.__BuildControl__control164();
-            __ctrl.Add(row15);
-            HtmlTableRow row16 = this.__BuildControl__control168();
-            __ctrl.Add(row16);
-            HtmlTableRow row17 = this.__BuildControl__control172();
-            __ctrl.Add(row17);
-            HtmlTableRow row18 = this.__BuildControl__control177();
-            __ctrl.Add(row18);
-            HtmlTableRow row19 = this.__BuildControl__control181();
-            __ctrl.Add(row19);
+            __ctrl.Add(this.__BuildControl__control142());
+            __ctrl.Add(this.__BuildControl__control145());
+            __ctrl.Add(this.__BuildControl__control148());
+            __ctrl.Add(this.__BuildControl__control152());
+            __ctrl.Add(this.__BuildControl__control156());
+            __ctrl.Add(this.__BuildControl__control160());
+            __ctrl.Add(this.__BuildControl__control164());
+            __ctrl.Add(this.__BuildControl__control168());
+            __ctrl.Add(this.__BuildControl__control172());
+            __ctrl.Add(this.__BuildControl__control177());
+            __ctrl.Add(this.__BuildControl__control181());
         }
 
         /// <summary>
@@ -668,22 +620,22 @@ namespace ASP
         [DebuggerNonUserCode]
         private HtmlTable __BuildControldraft()
         {
-            HtmlTable @this = new HtmlTable();
-            this.draft = @this;
-            @this.BorderColor = "#999999";
-            @this.Align = "center";
+            HtmlTable table = new HtmlTable();
+            this.draft = table;
+            table.BorderColor = "#999999";
+            table.Align = "center";
             // Hiding is set before any rows are added, but it applies to the entire subtree either
             // way; removing this line would show the form on every first load.
-            @this.Visible = false;
-            @this.ID = "draft";
-            ((IAttributeAccessor)@this).SetAttribute("style", "width: 554px; border-right: #ff9900 1px solid; border-top: #ff9900 1px solid; border-left: #ff9900 1px solid; border-bottom: #ff9900 1px solid;");
-            @this.Border = 0;
-            @this.CellPadding = 0;
-            @this.CellSpacing = 0;
+            table.Visible = false;
+            table.ID = "draft";
+            ((IAttributeAccessor)table).SetAttribute("style", "width: 554px; border-right: #ff9900 1px solid; border-top: #ff9900 1px solid; border-left: #ff9900 1px solid; border-bottom: #ff9900 1px solid;");
+            table.Border = 0;
+            table.CellPadding = 0;
+            table.CellSpacing = 0;
             // Rows are added in the order listed in the row-collection builder, and that order is
             // the on-screen order of the fields.
-            this.__BuildControl__control117(@this.Rows);
-            return @this;
+            this.__BuildControl__control117(table.Rows);
+            return table;
         }
 
         [DebuggerNonUserCode]
