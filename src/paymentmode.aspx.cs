@@ -1791,8 +1791,8 @@ public partial class PaymentMode1 : System.Web.UI.Page
             tr_pay.Visible = true;
             lblDolarValue.Visible = true;
             anyoption.Visible = true;
-            double u = Convert.ToDouble(Session["net_amount"].ToString());
-            Label2.Text = Convert.ToString(u);
+            double NetAmount = Convert.ToDouble(Session["net_amount"].ToString());
+            Label2.Text = Convert.ToString(NetAmount);
         }
         else
         {
@@ -1811,10 +1811,10 @@ public partial class PaymentMode1 : System.Web.UI.Page
             tr_pay.Visible = true;
             anyoption.Visible = true;
             paypal_ntshw.Visible = false;
-            double v = Convert.ToDouble(Session["net_amount"].ToString());
-            Session["final_bill"] = v.ToString();
+            double NetAmount = Convert.ToDouble(Session["net_amount"].ToString());
+            Session["final_bill"] = NetAmount.ToString();
 
-            Label2.Text = Convert.ToString(v);
+            Label2.Text = Convert.ToString(NetAmount);
         }
         else
         {
